@@ -1,0 +1,18 @@
+namespace WMEncoderLib
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [Guid("159AABD8-2242-4C96-A077-D9B32E6111E1")]
+    public enum WMENC_VIDEOCOMPLEXITY
+    {
+        WMENC_DEFAULT_COMPLEXITY = -1,
+        WMENC_COMPLEXITY_LEVEL0 = 0,
+        WMENC_COMPLEXITY_LEVEL20 = 20,
+        WMENC_COMPLEXITY_LEVEL40 = 40,
+        WMENC_COMPLEXITY_LEVEL50 = 50,
+        WMENC_COMPLEXITY_LEVEL60 = 60,
+        WMENC_COMPLEXITY_LEVEL80 = 80,
+        WMENC_COMPLEXITY_LEVEL100 = 100
+    }
+}
