@@ -21,7 +21,7 @@ namespace WMEncoderLib
     /// without doing anything.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    internal sealed class _IWMEncoderEvents_SinkHelper
+    internal sealed class _IWMEncoderEvents_SinkHelper : _IWMEncoderEvents
     {
         /// <summary>
         /// Token returned by Advise for this helper. The remove_ methods pass it to Unadvise so
@@ -789,7 +789,7 @@ namespace WMEncoderLib
     /// provider assigned; the other callback returns without doing anything.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    internal sealed class _IWMEncBasicEditEvents_SinkHelper
+    internal sealed class _IWMEncBasicEditEvents_SinkHelper : _IWMEncBasicEditEvents
     {
         /// <summary>
         /// Cookie from Advise, used by the remove_ methods to unadvise exactly this helper. It
@@ -979,7 +979,7 @@ namespace WMEncoderLib
     /// to.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    internal sealed class _IWMEncoderAppEvents_SinkHelper
+    internal sealed class _IWMEncoderAppEvents_SinkHelper : _IWMEncoderAppEvents
     {
         /// <summary>
         /// Cookie returned by Advise for this helper; 0 until registered.

@@ -15,5 +15,21 @@ namespace WMEncoderLib
         public virtual extern void Start();
         [DispId(0x9cb), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Stop();
+        [DispId(0x9cc)]
+        public virtual extern string MediaFile { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x9cd)]
+        public virtual extern bool Index { [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x9ce)]
+        public virtual extern decimal Duration { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x9cf)]
+        public virtual extern string OutputFile { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x9d0)]
+        public virtual extern decimal MarkIn { [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x9d1)]
+        public virtual extern decimal MarkOut { [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x9d2)]
+        public virtual extern WMENC_BASICEDIT_STATE RunState { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern event _IWMEncBasicEditEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IWMEncBasicEditEvents_OnStateChangeEventHandler OnStateChange;
     }
 }

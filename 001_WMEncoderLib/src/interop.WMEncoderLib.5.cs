@@ -313,6 +313,10 @@ namespace WMEncoderLib {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(2688)]
         public virtual extern short GetStream([InAttribute()] WMENC_SOURCE_TYPE enumSrcType, [InAttribute()] int lOutputAudienceIndex, [InAttribute()] short iOutputRenderSite, [InAttribute()] int lcidLang, [MarshalAs(UnmanagedType.Struct)] out object pvarInputFile, [MarshalAs(UnmanagedType.Struct)] out object pvarInputAudienceIndex);
+        
+        public virtual extern event _IWMEncBasicEditEvents_OnErrorEventHandler OnError;
+        
+        public virtual extern event _IWMEncBasicEditEvents_OnStateChangeEventHandler OnStateChange;
     }
     
     /// <summary>
@@ -494,5 +498,27 @@ namespace WMEncoderLib {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1145)]
         public virtual extern void Flush();
+        
+        public virtual extern event _IWMEncoderEvents_OnClientDNSNameResolvedEventHandler OnClientDNSNameResolved;
+        
+        public virtual extern event _IWMEncoderEvents_OnAcquireCredentialsEventHandler OnAcquireCredentials;
+        
+        public virtual extern event _IWMEncoderEvents_OnIndexerStateChangeEventHandler OnIndexerStateChange;
+        
+        public virtual extern event _IWMEncoderEvents_OnDeviceControlStateChangeEventHandler OnDeviceControlStateChange;
+        
+        public virtual extern event _IWMEncoderEvents_OnSourceStateChangeEventHandler OnSourceStateChange;
+        
+        public virtual extern event _IWMEncoderEvents_OnClientDisconnectEventHandler OnClientDisconnect;
+        
+        public virtual extern event _IWMEncoderEvents_OnClientConnectEventHandler OnClientConnect;
+        
+        public virtual extern event _IWMEncoderEvents_OnConfigChangeEventHandler OnConfigChange;
+        
+        public virtual extern event _IWMEncoderEvents_OnArchiveStateChangeEventHandler OnArchiveStateChange;
+        
+        public virtual extern event _IWMEncoderEvents_OnErrorEventHandler OnError;
+        
+        public virtual extern event _IWMEncoderEvents_OnStateChangeEventHandler OnStateChange;
     }
 }
