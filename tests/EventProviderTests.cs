@@ -71,6 +71,9 @@ namespace WMEncoderLib.Tests
             foreach (EventInfo evt in eventInterface.GetEvents())
             {
                 Delegate handler = Recorder(evt, fired);
+                MethodInfo remove = join.EventProvider.GetMethod("remove_" + evt.Name, new[] { evt.EventHandlerType });
+                // With no subscription left, a removal finds nothing to detach and changes nothing.
+                remove.Invoke(provider, new object[] { handler });
                 join.EventProvider.GetMethod("add_" + evt.Name, new[] { evt.EventHandlerType }).Invoke(provider, new object[] { handler });
                 Assert.Equal(join.SourceInterface.GUID, container.Lookups.Last());
                 object sink = container.Point.Sinks.Last();
@@ -83,7 +86,7 @@ namespace WMEncoderLib.Tests
                     Assert.Equal(callback.Name == evt.Name ? new[] { evt.Name } : new string[0], fired);
                 }
 
-                join.EventProvider.GetMethod("remove_" + evt.Name, new[] { evt.EventHandlerType }).Invoke(provider, new object[] { handler });
+                remove.Invoke(provider, new object[] { handler });
                 Assert.Equal(container.Point.Sinks.Count, container.Point.Unadvised.Last());
             }
             // Each removal of a last subscription reset the provider, so each add_ looked it up anew.

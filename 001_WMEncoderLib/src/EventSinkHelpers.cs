@@ -251,6 +251,11 @@ namespace WMEncoderLib
         {
             lock (this)
             {
+                // No list means no subscription is left to remove.
+                if (this.m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 // count is read before the removal, so it includes the helper about to be removed.
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
@@ -309,6 +314,10 @@ namespace WMEncoderLib
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -358,6 +367,10 @@ namespace WMEncoderLib
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -406,6 +419,10 @@ namespace WMEncoderLib
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -454,6 +471,10 @@ namespace WMEncoderLib
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -503,6 +524,10 @@ namespace WMEncoderLib
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -552,6 +577,10 @@ namespace WMEncoderLib
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -600,6 +629,10 @@ namespace WMEncoderLib
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -648,6 +681,10 @@ namespace WMEncoderLib
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -696,6 +733,10 @@ namespace WMEncoderLib
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -745,6 +786,10 @@ namespace WMEncoderLib
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -888,6 +933,10 @@ namespace WMEncoderLib
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -936,6 +985,10 @@ namespace WMEncoderLib
         {
             lock (this)
             {
+                if (this.m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
