@@ -30,14 +30,14 @@ namespace WMEncoderLib.Tests
             Directory.Delete(folder, true);
         }
 
-        private static string Run(string program, string arguments, string workingDirectory)
+        private static string Run(string program, string arguments, string workingDirectory, int exitCode = 0)
         {
             var start = new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = workingDirectory };
             using (Process process = Process.Start(start))
             {
                 string output = process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
-                Assert.True(process.ExitCode == 0, program + " exited with " + process.ExitCode + ": " + output);
+                Assert.True(process.ExitCode == exitCode, program + " exited with " + process.ExitCode + ": " + output);
                 return output;
             }
         }
@@ -47,10 +47,10 @@ namespace WMEncoderLib.Tests
             return double.Parse(Run("ffprobe", "-v error -show_entries format=duration -of csv=p=0 \"" + file + "\"", "."), CultureInfo.InvariantCulture);
         }
 
-        private static string SplitFile(string arguments, string workingDirectory)
+        private static string SplitFile(string arguments, string workingDirectory, int exitCode = 0)
         {
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SplitFile.exe");
-            return Run("xvfb-run", "-a mono \"" + exe + "\" " + arguments, workingDirectory);
+            return Run("xvfb-run", "-a mono \"" + exe + "\" " + arguments, workingDirectory, exitCode);
         }
 
         [Fact]
@@ -76,6 +76,15 @@ namespace WMEncoderLib.Tests
 
             Assert.InRange(Seconds(Path.Combine(folder, "splitFile0.wmv")), 2.8, 3.3);
             Assert.InRange(Seconds(Path.Combine(folder, "splitFile1.wmv")), 2.8, 3.3);
+        }
+
+        [Fact]
+        public void ASplitThatFailsIsNotReportedAsFinished()
+        {
+            string output = SplitFile("missing.avi 3 part.wmv", folder, 1);
+
+            Assert.Contains("Spliting File, missing.avi ..........", output);
+            Assert.DoesNotContain("Finished Spliting- Files", output);
         }
 
         [Fact]

@@ -109,7 +109,9 @@ namespace SplitFile
 					}
 				}
 			}
-			catch(Exception){
+			catch(Exception ex){
+				Console.Error.WriteLine("Failed Spliting- Files: "+ex.Message);
+				return false;
 			}
 			return true;
 		}
@@ -120,7 +122,10 @@ namespace SplitFile
 			Console.WriteLine("Spliting File, "+movie_source1+ " ..........");
 			bool bRes=sEncodeFile(movie_source1, movie_pieces, movie_dest);
 
-			Console.WriteLine("Finished Spliting- Files ");
+			if(bRes)
+				Console.WriteLine("Finished Spliting- Files ");
+			else
+				Environment.ExitCode=1;
 			Application.Exit();
 
 		}
