@@ -78,8 +78,8 @@ namespace SplitFile
 				movie_pieces=Convert.ToInt32(args[1]);
 			if(args.Length>2 && !"".Equals(args[2])){
 				string dest=args[2];
-				movie_dest=dest.Substring(0,dest.Length-Path.GetExtension(dest).Length);
 				movie_ext = Path.GetExtension(dest);
+				movie_dest=dest.Substring(0,dest.Length-movie_ext.Length);
 			}
 
 			Application.Run(new Form1());
