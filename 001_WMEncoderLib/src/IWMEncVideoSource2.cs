@@ -5,7 +5,7 @@ namespace WMEncoderLib
 {
     [ComImport]
     [Guid("C0973771-5F87-456A-B31B-5171C28AC01E")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMEncVideoSource2 : IWMEncVideoSource
     {
         [DispId(150)]

@@ -7,7 +7,7 @@ namespace WMEncoderLib
     [ComImport]
     [DefaultMember("Item")]
     [Guid("252F3335-53D0-47D9-94C6-C38736F1BA6A")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMEncWatermarkCollection
     {
         [DispId(9)]

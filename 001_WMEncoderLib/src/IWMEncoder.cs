@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace WMEncoderLib
 {
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("632B607F-BBC6-11D2-A329-006097C4E476")]
     public interface IWMEncoder
     {

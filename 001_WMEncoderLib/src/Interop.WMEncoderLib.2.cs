@@ -12,7 +12,7 @@ namespace WMEncoderLib
     //     IWMEncDataViewCollection Interface
     [ComImport()]
     [Guid("5AE18C55-DB2E-11D2-A34A-006097C4E476")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Item")]
     public interface IWMEncDataViewCollection
     {
@@ -58,7 +58,7 @@ namespace WMEncoderLib
     //     IWMEncDeviceControl Interface
     [ComImport()]
     [Guid("632B6089-BBC6-11D2-A329-006097C4E476")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMEncDeviceControl
     {
 
@@ -86,7 +86,7 @@ namespace WMEncoderLib
     //     IWMEncDeviceControlCollection Interface
     [ComImport()]
     [Guid("632B608C-BBC6-11D2-A329-006097C4E476")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Item")]
     public interface IWMEncDeviceControlCollection : System.Collections.IEnumerable
     {
@@ -109,7 +109,7 @@ namespace WMEncoderLib
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
 
@@ -138,7 +138,7 @@ namespace WMEncoderLib
     //     IWMEncDeviceControlPluginInfoManager Interface
     [ComImport()]
     [Guid("632B6087-BBC6-11D2-A329-006097C4E476")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Item")]
     public interface IWMEncDeviceControlPluginInfoManager : System.Collections.IEnumerable
     {
@@ -161,7 +161,7 @@ namespace WMEncoderLib
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
 
@@ -180,7 +180,7 @@ namespace WMEncoderLib
     //     IWMEncDisplayInfo Interface
     [ComImport()]
     [Guid("632B6073-BBC6-11D2-A329-006097C4E476")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMEncDisplayInfo
     {
 
@@ -259,7 +259,7 @@ namespace WMEncoderLib
     //     IWMEncFile Interface
     [ComImport()]
     [Guid("632B607B-BBC6-11D2-A329-006097C4E476")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMEncFile
     {
 
@@ -296,7 +296,7 @@ namespace WMEncoderLib
     //     IWMEncFile2 Interface
     [ComImport()]
     [Guid("10CBC168-7F83-451E-90A1-75F43E2C20A0")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMEncFile2 : IWMEncFile
     {
 
@@ -367,7 +367,7 @@ namespace WMEncoderLib
     //     IWMEncFileArchiveStats Interface
     [ComImport()]
     [Guid("B12B5B14-F6D2-4A47-AAED-637498BD49D6")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMEncFileArchiveStats
     {
         
@@ -398,7 +398,7 @@ namespace WMEncoderLib
     //     IWMEncFileSet Interface
     [ComImport()]
     [Guid("54B54844-4F93-458E-AC10-45FFED1D1816")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Item")]
     public interface IWMEncFileSet
     {
@@ -468,7 +468,7 @@ namespace WMEncoderLib
     //     IWMEncFileTransferSource Interface
     [ComImport()]
     [Guid("8E452E5A-B739-452F-A4D2-5D84FD524916")]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Item")]
     public interface IWMEncFileTransferSource
     {
@@ -538,7 +538,7 @@ namespace WMEncoderLib
     //     IWMEncIndexerStats Interface
     [ComImport()]
     [Guid("C23F0A1E-53DF-4F6D-B8F4-EF3242D535DE")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMEncIndexerStats
     {
         

@@ -20,8 +20,8 @@ namespace WMEncoderLib {
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("A5AC04E7-3E13-48CE-A43F-9FBA59DB1544")]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class WMEncProfile2Class : IWMEncProfile2, WMEncProfile2 {
         /// <summary>
         /// Takes the profile as a bare IUnknown, so any COM object compiles as an argument and only
@@ -242,8 +242,8 @@ namespace WMEncoderLib {
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("A8D3AD02-7508-4004-B2E9-AD33F087F43C")]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class WMEncProfileManagerClass : IWMEncProfileManager, WMEncProfileManager {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1)]
@@ -275,8 +275,8 @@ namespace WMEncoderLib {
     /// </summary>
     [ComImportAttribute()]
     [ComSourceInterfacesAttribute("WMEncoderLib._IWMEncBasicEditEvents\0\0")]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [GuidAttribute("216D96AA-9109-472E-8CDD-821C952C4D6E")]
     public class WMEncStreamEditClass : IWMEncStreamEdit, WMEncStreamEdit, _IWMEncBasicEditEvents_Event {
         /// <summary>
@@ -325,9 +325,9 @@ namespace WMEncoderLib {
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("632B606B-BBC6-11D2-A329-006097C4E476")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfacesAttribute("WMEncoderLib._IWMEncoderAppEvents\0\0")]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class WMEncoderAppClass : IWMEncoderApp, WMEncoderApp, _IWMEncoderAppEvents_Event {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]
@@ -361,8 +361,8 @@ namespace WMEncoderLib {
     [ComImportAttribute()]
     [ComSourceInterfacesAttribute("WMEncoderLib._IWMEncoderEvents\0\0")]
     [GuidAttribute("632B606A-BBC6-11D2-A329-006097C4E476")]
-    [TypeLibTypeAttribute(((short)(2)))]
-    [ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class WMEncoderClass : IWMEncoder2, WMEncoder, _IWMEncoderEvents_Event {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1128)]
