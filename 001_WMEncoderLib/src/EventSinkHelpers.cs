@@ -208,7 +208,7 @@ namespace WMEncoderLib
             // provider in this namespace passes its own value here.
             Guid riid = new Guid(0x632b6062, 0xbbc6, 0x11d2, 0xa3, 0x29, 0, 0x60, 0x97, 0xc4, 0xe4, 0x76);
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pcp);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint) pcp;
+            this.m_ConnectionPoint = pcp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -228,16 +228,16 @@ namespace WMEncoderLib
                 {
                     this.Init();
                 }
-                _IWMEncoderEvents_SinkHelper helper1 = new _IWMEncoderEvents_SinkHelper();
+                _IWMEncoderEvents_SinkHelper helper = new _IWMEncoderEvents_SinkHelper();
                 int pdwCookie = 0;
                 // From here on, the COM source calls this helper for every event on the interface.
                 // The cookie identifies this one registration.
-                this.m_ConnectionPoint.Advise(helper1, out pdwCookie);
-                helper1.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
                 // The delegate is stored after Advise. An event that arrives in between reaches a
                 // helper whose delegates are all null, and the helper ignores it.
-                helper1.m_OnClientDNSNameResolvedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper1);
+                helper.m_OnClientDNSNameResolvedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -260,13 +260,13 @@ namespace WMEncoderLib
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
-                    _IWMEncoderEvents_SinkHelper helper2 = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if ((helper2.m_OnClientDNSNameResolvedDelegate != null) && helper2.m_OnClientDNSNameResolvedDelegate.Equals(handler))
+                    _IWMEncoderEvents_SinkHelper helper = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                    if ((helper.m_OnClientDNSNameResolvedDelegate != null) && helper.m_OnClientDNSNameResolvedDelegate.Equals(handler))
                     {
                         // The helper is taken out of the list before Unadvise. The list no longer
                         // refers to it even if Unadvise throws.
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         // Example: with two helpers, count is 2, so removing one keeps the
                         // connection point. Removing the remaining one later sees count 1 and
                         // resets both fields, which makes the next add_ call run Init again.
@@ -297,12 +297,12 @@ namespace WMEncoderLib
                 {
                     this.Init();
                 }
-                _IWMEncoderEvents_SinkHelper helper1 = new _IWMEncoderEvents_SinkHelper();
+                _IWMEncoderEvents_SinkHelper helper = new _IWMEncoderEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper1, out pdwCookie);
-                helper1.m_dwCookie = pdwCookie;
-                helper1.m_OnAcquireCredentialsDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper1);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_OnAcquireCredentialsDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -321,11 +321,11 @@ namespace WMEncoderLib
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
-                    _IWMEncoderEvents_SinkHelper helper2 = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if ((helper2.m_OnAcquireCredentialsDelegate != null) && helper2.m_OnAcquireCredentialsDelegate.Equals(handler))
+                    _IWMEncoderEvents_SinkHelper helper = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                    if ((helper.m_OnAcquireCredentialsDelegate != null) && helper.m_OnAcquireCredentialsDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
                             this.m_ConnectionPoint = null;
@@ -350,12 +350,12 @@ namespace WMEncoderLib
                 {
                     this.Init();
                 }
-                _IWMEncoderEvents_SinkHelper helper1 = new _IWMEncoderEvents_SinkHelper();
+                _IWMEncoderEvents_SinkHelper helper = new _IWMEncoderEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper1, out pdwCookie);
-                helper1.m_dwCookie = pdwCookie;
-                helper1.m_OnIndexerStateChangeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper1);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_OnIndexerStateChangeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -374,11 +374,11 @@ namespace WMEncoderLib
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
-                    _IWMEncoderEvents_SinkHelper helper2 = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if ((helper2.m_OnIndexerStateChangeDelegate != null) && helper2.m_OnIndexerStateChangeDelegate.Equals(handler))
+                    _IWMEncoderEvents_SinkHelper helper = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                    if ((helper.m_OnIndexerStateChangeDelegate != null) && helper.m_OnIndexerStateChangeDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
                             this.m_ConnectionPoint = null;
@@ -402,12 +402,12 @@ namespace WMEncoderLib
                 {
                     this.Init();
                 }
-                _IWMEncoderEvents_SinkHelper helper1 = new _IWMEncoderEvents_SinkHelper();
+                _IWMEncoderEvents_SinkHelper helper = new _IWMEncoderEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper1, out pdwCookie);
-                helper1.m_dwCookie = pdwCookie;
-                helper1.m_OnDeviceControlStateChangeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper1);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_OnDeviceControlStateChangeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -426,11 +426,11 @@ namespace WMEncoderLib
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
-                    _IWMEncoderEvents_SinkHelper helper2 = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if ((helper2.m_OnDeviceControlStateChangeDelegate != null) && helper2.m_OnDeviceControlStateChangeDelegate.Equals(handler))
+                    _IWMEncoderEvents_SinkHelper helper = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                    if ((helper.m_OnDeviceControlStateChangeDelegate != null) && helper.m_OnDeviceControlStateChangeDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
                             this.m_ConnectionPoint = null;
@@ -454,12 +454,12 @@ namespace WMEncoderLib
                 {
                     this.Init();
                 }
-                _IWMEncoderEvents_SinkHelper helper1 = new _IWMEncoderEvents_SinkHelper();
+                _IWMEncoderEvents_SinkHelper helper = new _IWMEncoderEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper1, out pdwCookie);
-                helper1.m_dwCookie = pdwCookie;
-                helper1.m_OnSourceStateChangeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper1);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_OnSourceStateChangeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -478,11 +478,11 @@ namespace WMEncoderLib
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
-                    _IWMEncoderEvents_SinkHelper helper2 = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if ((helper2.m_OnSourceStateChangeDelegate != null) && helper2.m_OnSourceStateChangeDelegate.Equals(handler))
+                    _IWMEncoderEvents_SinkHelper helper = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                    if ((helper.m_OnSourceStateChangeDelegate != null) && helper.m_OnSourceStateChangeDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
                             this.m_ConnectionPoint = null;
@@ -506,12 +506,12 @@ namespace WMEncoderLib
                 {
                     this.Init();
                 }
-                _IWMEncoderEvents_SinkHelper helper1 = new _IWMEncoderEvents_SinkHelper();
+                _IWMEncoderEvents_SinkHelper helper = new _IWMEncoderEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper1, out pdwCookie);
-                helper1.m_dwCookie = pdwCookie;
-                helper1.m_OnClientDisconnectDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper1);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_OnClientDisconnectDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -531,11 +531,11 @@ namespace WMEncoderLib
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
-                    _IWMEncoderEvents_SinkHelper helper2 = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if ((helper2.m_OnClientDisconnectDelegate != null) && helper2.m_OnClientDisconnectDelegate.Equals(handler))
+                    _IWMEncoderEvents_SinkHelper helper = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                    if ((helper.m_OnClientDisconnectDelegate != null) && helper.m_OnClientDisconnectDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
                             this.m_ConnectionPoint = null;
@@ -560,12 +560,12 @@ namespace WMEncoderLib
                 {
                     this.Init();
                 }
-                _IWMEncoderEvents_SinkHelper helper1 = new _IWMEncoderEvents_SinkHelper();
+                _IWMEncoderEvents_SinkHelper helper = new _IWMEncoderEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper1, out pdwCookie);
-                helper1.m_dwCookie = pdwCookie;
-                helper1.m_OnClientConnectDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper1);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_OnClientConnectDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -584,11 +584,11 @@ namespace WMEncoderLib
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
-                    _IWMEncoderEvents_SinkHelper helper2 = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if ((helper2.m_OnClientConnectDelegate != null) && helper2.m_OnClientConnectDelegate.Equals(handler))
+                    _IWMEncoderEvents_SinkHelper helper = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                    if ((helper.m_OnClientConnectDelegate != null) && helper.m_OnClientConnectDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
                             this.m_ConnectionPoint = null;
@@ -612,12 +612,12 @@ namespace WMEncoderLib
                 {
                     this.Init();
                 }
-                _IWMEncoderEvents_SinkHelper helper1 = new _IWMEncoderEvents_SinkHelper();
+                _IWMEncoderEvents_SinkHelper helper = new _IWMEncoderEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper1, out pdwCookie);
-                helper1.m_dwCookie = pdwCookie;
-                helper1.m_OnConfigChangeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper1);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_OnConfigChangeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -636,11 +636,11 @@ namespace WMEncoderLib
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
-                    _IWMEncoderEvents_SinkHelper helper2 = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if ((helper2.m_OnConfigChangeDelegate != null) && helper2.m_OnConfigChangeDelegate.Equals(handler))
+                    _IWMEncoderEvents_SinkHelper helper = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                    if ((helper.m_OnConfigChangeDelegate != null) && helper.m_OnConfigChangeDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
                             this.m_ConnectionPoint = null;
@@ -664,12 +664,12 @@ namespace WMEncoderLib
                 {
                     this.Init();
                 }
-                _IWMEncoderEvents_SinkHelper helper1 = new _IWMEncoderEvents_SinkHelper();
+                _IWMEncoderEvents_SinkHelper helper = new _IWMEncoderEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper1, out pdwCookie);
-                helper1.m_dwCookie = pdwCookie;
-                helper1.m_OnArchiveStateChangeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper1);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_OnArchiveStateChangeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -688,11 +688,11 @@ namespace WMEncoderLib
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
-                    _IWMEncoderEvents_SinkHelper helper2 = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if ((helper2.m_OnArchiveStateChangeDelegate != null) && helper2.m_OnArchiveStateChangeDelegate.Equals(handler))
+                    _IWMEncoderEvents_SinkHelper helper = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                    if ((helper.m_OnArchiveStateChangeDelegate != null) && helper.m_OnArchiveStateChangeDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
                             this.m_ConnectionPoint = null;
@@ -716,12 +716,12 @@ namespace WMEncoderLib
                 {
                     this.Init();
                 }
-                _IWMEncoderEvents_SinkHelper helper1 = new _IWMEncoderEvents_SinkHelper();
+                _IWMEncoderEvents_SinkHelper helper = new _IWMEncoderEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper1, out pdwCookie);
-                helper1.m_dwCookie = pdwCookie;
-                helper1.m_OnErrorDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper1);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_OnErrorDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -740,11 +740,11 @@ namespace WMEncoderLib
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
-                    _IWMEncoderEvents_SinkHelper helper2 = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if ((helper2.m_OnErrorDelegate != null) && helper2.m_OnErrorDelegate.Equals(handler))
+                    _IWMEncoderEvents_SinkHelper helper = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                    if ((helper.m_OnErrorDelegate != null) && helper.m_OnErrorDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
                             this.m_ConnectionPoint = null;
@@ -768,12 +768,12 @@ namespace WMEncoderLib
                 {
                     this.Init();
                 }
-                _IWMEncoderEvents_SinkHelper helper1 = new _IWMEncoderEvents_SinkHelper();
+                _IWMEncoderEvents_SinkHelper helper = new _IWMEncoderEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper1, out pdwCookie);
-                helper1.m_dwCookie = pdwCookie;
-                helper1.m_OnStateChangeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper1);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_OnStateChangeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -793,11 +793,11 @@ namespace WMEncoderLib
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
-                    _IWMEncoderEvents_SinkHelper helper2 = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if ((helper2.m_OnStateChangeDelegate != null) && helper2.m_OnStateChangeDelegate.Equals(handler))
+                    _IWMEncoderEvents_SinkHelper helper = (_IWMEncoderEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                    if ((helper.m_OnStateChangeDelegate != null) && helper.m_OnStateChangeDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
                             this.m_ConnectionPoint = null;
@@ -900,7 +900,7 @@ namespace WMEncoderLib
             UCOMIConnectionPoint pcp = null;
             Guid riid = new Guid(0xab5af3cc, 0x9347, 0x4dc1, 0x92, 0xe3, 0xb9, 0x65, 0x37, 0xb8, 0xc4, 0x46);
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pcp);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint) pcp;
+            this.m_ConnectionPoint = pcp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -916,12 +916,12 @@ namespace WMEncoderLib
                 {
                     this.Init();
                 }
-                _IWMEncBasicEditEvents_SinkHelper helper1 = new _IWMEncBasicEditEvents_SinkHelper();
+                _IWMEncBasicEditEvents_SinkHelper helper = new _IWMEncBasicEditEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper1, out pdwCookie);
-                helper1.m_dwCookie = pdwCookie;
-                helper1.m_OnErrorDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper1);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_OnErrorDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -940,11 +940,11 @@ namespace WMEncoderLib
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
-                    _IWMEncBasicEditEvents_SinkHelper helper2 = (_IWMEncBasicEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if ((helper2.m_OnErrorDelegate != null) && helper2.m_OnErrorDelegate.Equals(handler))
+                    _IWMEncBasicEditEvents_SinkHelper helper = (_IWMEncBasicEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                    if ((helper.m_OnErrorDelegate != null) && helper.m_OnErrorDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
                             this.m_ConnectionPoint = null;
@@ -968,12 +968,12 @@ namespace WMEncoderLib
                 {
                     this.Init();
                 }
-                _IWMEncBasicEditEvents_SinkHelper helper1 = new _IWMEncBasicEditEvents_SinkHelper();
+                _IWMEncBasicEditEvents_SinkHelper helper = new _IWMEncBasicEditEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper1, out pdwCookie);
-                helper1.m_dwCookie = pdwCookie;
-                helper1.m_OnStateChangeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(helper1);
+                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_OnStateChangeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -992,11 +992,11 @@ namespace WMEncoderLib
                 int count = this.m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
-                    _IWMEncBasicEditEvents_SinkHelper helper2 = (_IWMEncBasicEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if ((helper2.m_OnStateChangeDelegate != null) && helper2.m_OnStateChangeDelegate.Equals(handler))
+                    _IWMEncBasicEditEvents_SinkHelper helper = (_IWMEncBasicEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                    if ((helper.m_OnStateChangeDelegate != null) && helper.m_OnStateChangeDelegate.Equals(handler))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
-                        this.m_ConnectionPoint.Unadvise(helper2.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (count <= 1)
                         {
                             this.m_ConnectionPoint = null;
@@ -1063,7 +1063,7 @@ namespace WMEncoderLib
             UCOMIConnectionPoint pcp = null;
             Guid riid = new Guid(0x32b8ecc9, 0x2901, 0x11d3, 0x8f, 0xb8, 0, 0xc0, 0x4f, 0x61, 9, 0xb7);
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pcp);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint) pcp;
+            this.m_ConnectionPoint = pcp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
