@@ -49,40 +49,40 @@ namespace WMEncoderLib
         /// Passes both strings through unchanged. With no handler stored the call does nothing,
         /// which is the usual case for helpers created for other events.
         /// </summary>
-        public void OnClientDNSNameResolved(string a, string b)
+        public void OnClientDNSNameResolved(string bstrAddress, string bstrDNSName)
         {
             if (this.m_OnClientDNSNameResolvedDelegate != null)
             {
-                this.m_OnClientDNSNameResolvedDelegate(a, b);
+                this.m_OnClientDNSNameResolvedDelegate(bstrAddress, bstrDNSName);
             }
         }
 
         /// <summary>
-        /// The three object arguments are passed by ref, so whatever the handler assigns to c, d
-        /// and e is written back to this method's caller when the handler returns. With no handler
-        /// stored they come back exactly as they went in.
+        /// The three object arguments are passed by ref, so whatever the handler assigns to the user
+        /// name, password and flags is written back to this method's caller when the handler
+        /// returns. With no handler stored they come back exactly as they went in.
         /// </summary>
-        public void OnAcquireCredentials(string a, string b, ref object c, ref object d, ref object e)
+        public void OnAcquireCredentials(string bstrRealm, string bstrSite, ref object pvarUserName, ref object pvarPassword, ref object pvarFlags)
         {
             if (this.m_OnAcquireCredentialsDelegate != null)
             {
-                this.m_OnAcquireCredentialsDelegate(a, b, ref c, ref d, ref e);
+                this.m_OnAcquireCredentialsDelegate(bstrRealm, bstrSite, ref pvarUserName, ref pvarPassword, ref pvarFlags);
             }
         }
 
-        public void OnIndexerStateChange(WMENC_INDEXER_STATE a, string b)
+        public void OnIndexerStateChange(WMENC_INDEXER_STATE enumState, string bstrFile)
         {
             if (this.m_OnIndexerStateChangeDelegate != null)
             {
-                this.m_OnIndexerStateChangeDelegate(a, b);
+                this.m_OnIndexerStateChangeDelegate(enumState, bstrFile);
             }
         }
 
-        public void OnDeviceControlStateChange(WMENC_DEVICECONTROL_STATE a, string b, string c)
+        public void OnDeviceControlStateChange(WMENC_DEVICECONTROL_STATE enumState, string bstrName, string bstrScheme)
         {
             if (this.m_OnDeviceControlStateChangeDelegate != null)
             {
-                this.m_OnDeviceControlStateChangeDelegate(a, b, c);
+                this.m_OnDeviceControlStateChangeDelegate(enumState, bstrName, bstrScheme);
             }
         }
 
@@ -90,27 +90,27 @@ namespace WMEncoderLib
         /// Passes four arguments through in this order: state, source type, the short value and the
         /// string. The handler's delegate signature must keep that order.
         /// </summary>
-        public void OnSourceStateChange(WMENC_SOURCE_STATE a, WMENC_SOURCE_TYPE b, short c, string d)
+        public void OnSourceStateChange(WMENC_SOURCE_STATE enumState, WMENC_SOURCE_TYPE enumType, short iIndex, string bstrSourceGroup)
         {
             if (this.m_OnSourceStateChangeDelegate != null)
             {
-                this.m_OnSourceStateChangeDelegate(a, b, c, d);
+                this.m_OnSourceStateChangeDelegate(enumState, enumType, iIndex, bstrSourceGroup);
             }
         }
 
-        public void OnClientDisconnect(WMENC_BROADCAST_PROTOCOL a, string b)
+        public void OnClientDisconnect(WMENC_BROADCAST_PROTOCOL enumProtocol, string bstrAddress)
         {
             if (this.m_OnClientDisconnectDelegate != null)
             {
-                this.m_OnClientDisconnectDelegate(a, b);
+                this.m_OnClientDisconnectDelegate(enumProtocol, bstrAddress);
             }
         }
 
-        public void OnClientConnect(WMENC_BROADCAST_PROTOCOL a, string b)
+        public void OnClientConnect(WMENC_BROADCAST_PROTOCOL enumProtocol, string bstrAddress)
         {
             if (this.m_OnClientConnectDelegate != null)
             {
-                this.m_OnClientConnectDelegate(a, b);
+                this.m_OnClientConnectDelegate(enumProtocol, bstrAddress);
             }
         }
 
@@ -118,19 +118,19 @@ namespace WMEncoderLib
         /// The integer and the string are forwarded as they are; nothing here interprets either
         /// value.
         /// </summary>
-        public void OnConfigChange(int a, string b)
+        public void OnConfigChange(int hResult, string bstr)
         {
             if (this.m_OnConfigChangeDelegate != null)
             {
-                this.m_OnConfigChangeDelegate(a, b);
+                this.m_OnConfigChangeDelegate(hResult, bstr);
             }
         }
 
-        public void OnArchiveStateChange(WMENC_ARCHIVE_TYPE a, WMENC_ARCHIVE_STATE b)
+        public void OnArchiveStateChange(WMENC_ARCHIVE_TYPE enumArchive, WMENC_ARCHIVE_STATE enumState)
         {
             if (this.m_OnArchiveStateChangeDelegate != null)
             {
-                this.m_OnArchiveStateChangeDelegate(a, b);
+                this.m_OnArchiveStateChangeDelegate(enumArchive, enumState);
             }
         }
 
@@ -138,19 +138,19 @@ namespace WMEncoderLib
         /// Forwards the integer error value unchanged, and only when an error handler is stored on
         /// this helper.
         /// </summary>
-        public void OnError(int a)
+        public void OnError(int hResult)
         {
             if (this.m_OnErrorDelegate != null)
             {
-                this.m_OnErrorDelegate(a);
+                this.m_OnErrorDelegate(hResult);
             }
         }
 
-        public void OnStateChange(WMENC_ENCODER_STATE a)
+        public void OnStateChange(WMENC_ENCODER_STATE enumState)
         {
             if (this.m_OnStateChangeDelegate != null)
             {
-                this.m_OnStateChangeDelegate(a);
+                this.m_OnStateChangeDelegate(enumState);
             }
         }
 
@@ -848,11 +848,11 @@ namespace WMEncoderLib
         /// Forwards the integer error value when an error handler is stored; otherwise the call
         /// does nothing.
         /// </summary>
-        public void OnError(int a)
+        public void OnError(int hResult)
         {
             if (this.m_OnErrorDelegate != null)
             {
-                this.m_OnErrorDelegate(a);
+                this.m_OnErrorDelegate(hResult);
             }
         }
 
@@ -860,11 +860,11 @@ namespace WMEncoderLib
         /// Forwards the editing state unchanged, and only when a state handler is stored on this
         /// helper.
         /// </summary>
-        public void OnStateChange(WMENC_BASICEDIT_STATE a)
+        public void OnStateChange(WMENC_BASICEDIT_STATE enumState)
         {
             if (this.m_OnStateChangeDelegate != null)
             {
-                this.m_OnStateChangeDelegate(a);
+                this.m_OnStateChangeDelegate(enumState);
             }
         }
 
